@@ -3,6 +3,7 @@ using System.Xml;
 using System.ServiceModel;
 using AtcudSeries.Listaseries;
 using Newtonsoft.Json;
+using Formatting = Newtonsoft.Json.Formatting;
 using AtcudSeries;
 
 namespace AtcudSeries
