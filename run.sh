@@ -1,8 +1,19 @@
 #!/bin/bash
-# Builds the library and the tests, then runs the tests under Mono.
+# Builds everything, starts the stand-ins of stubs/, runs the tests under Mono (or, with the
+# argument "example", the example), and stops the stand-ins.
 set -e
 cd "$(dirname "$0")"
-dotnet build tests/Tests.csproj
+for project in stubs/Stubs.csproj tests/Tests.csproj; do
+    dotnet build "$project"
+done
+mono stubs/bin/Debug/net48/Stubs.exe > stubs/bin/stubs.log 2>&1 &
+stubs=$!
+trap 'kill $stubs' EXIT
+for i in $(seq 100); do
+    [ "$(grep -c ' at http' stubs/bin/stubs.log)" -ge 3 ] && break
+    kill -0 $stubs
+    sleep 0.2
+done
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 cd tests/bin/Debug/net48
 mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll
