@@ -1,6 +1,7 @@
 #!/bin/bash
-# Builds everything, starts the stand-ins of stubs/, runs the tests under Mono (or, with the
-# argument "example", the example), and stops the stand-ins.
+# Builds everything, starts the stand-ins of stubs/, runs the tests under Mono, and stops the
+# stand-ins.
+# The tests run one at a time: Mono's WCF reads the client settings unsafely across threads.
 set -e
 cd "$(dirname "$0")"
 for project in stubs/Stubs.csproj tests/Tests.csproj; do
@@ -16,4 +17,4 @@ for i in $(seq 100); do
 done
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 cd tests/bin/Debug/net48
-mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll
+mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -parallel none
