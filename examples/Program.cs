@@ -23,9 +23,11 @@ namespace Example
 
             series.ConsultarSeries(new Filtro_Serie { Serie = create.Serie_New.Serie }, "user", "pass");
             for (int i = 0; i < series.Resultseries.Count; i++)
-                Console.WriteLine("Found series {0} ({1}): code {2}, state {3}, registered {4}", series.Resultseries.Serie(i).Series.Serie,
-                    series.Resultseries.Serie(i).TipoDoc, series.Resultseries.Serie(i).CodValidacaoSerie,
-                    series.Resultseries.Serie(i).Estado, series.Resultseries.Serie(i).DataRegisto);
+            {
+                InfoSerie found = series.Resultseries.Serie(i);
+                Console.WriteLine("Found series {0} ({1}): code {2}, state {3}, registered {4}", found.Series.Serie,
+                    found.TipoDoc, found.CodValidacaoSerie, found.Estado, found.DataRegisto);
+            }
 
             var keys = new KeysGenerator();
             Console.WriteLine("Key request: " + keys.GeraChave("K1", "S1", "M1", "user", "pass"));
