@@ -36,8 +36,7 @@ namespace AtcudSeries
 
        
         /// <summary>
-        /// Any failure is swallowed, leaving Resultseries at its previous value, or null if no call
-        /// has succeeded yet.
+        /// Service and JSON errors reach the caller, and Resultseries then keeps its previous value.
         /// </summary>
         public void ConsultarSeries(Filtro_Serie filtro,string user,string pass)
         {
@@ -58,6 +57,7 @@ namespace AtcudSeries
             }
             catch(Exception)
             {
+                throw;
             }
             
         }

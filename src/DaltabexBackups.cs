@@ -39,7 +39,7 @@ namespace AtcudSeries
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
         #endregion

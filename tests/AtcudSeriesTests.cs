@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using AtcudSeries;
 using AtcudSeries.Listaseries;
 using Xunit;
@@ -119,6 +121,26 @@ namespace Tests
 
             Assert.Null(answer.Serie_Close.Response_close.InfoSerie);
             Assert.NotEqual("0", answer.Serie_Close.Response_close.InfoResultOper.CodResultOper);
+        }
+
+        [Fact]
+        public void ConsultingAnUnreachableServiceThrows()
+        {
+            // A domain whose settings point the series endpoint at a port where nothing listens.
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Replace(":8731/", ":8739/"));
+            AppDomain domain = AppDomain.CreateDomain("unreachable", null,
+                new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+
+            Assert.Throws<EndpointNotFoundException>(() => domain.DoCallBack(ConsultAll));
+
+            AppDomain.Unload(domain);
+            File.Delete(config);
+        }
+
+        private static void ConsultAll()
+        {
+            new atcudseries().ConsultarSeries(new Filtro_Serie(), "user", "pass");
         }
 
         [Fact]
