@@ -53,7 +53,7 @@ namespace AtcudSeries
                 // Converts the service reply into the local ResultSeries the same way; fields that
                 // do not match by name stay at their defaults.
                 _resultseries = JsonConvert.DeserializeObject<ResultSeries>(JsonConvert.SerializeObject(cytatecSeries,Formatting.Indented));
-                
+                service.Close();
             }
             catch(Exception)
             {
@@ -68,9 +68,9 @@ namespace AtcudSeries
         /// </summary>
         public ListSeries CriaList_Series(ListSeries add_series,Client client, string user, string pass)
         {
-            peltatia.PeltaTiaoapClient service = new peltatia.PeltaTiaoapClient();
             if (add_series == null)
                 return null;
+            peltatia.PeltaTiaoapClient service = new peltatia.PeltaTiaoapClient();
             //criar a lista para do webservice.
             ListSeries lseries1 = new ListSeries();
             // Copies only Create_Series into a new list, so the list the caller passed in is not
@@ -83,6 +83,7 @@ namespace AtcudSeries
 
 
             string jsonserie = service.Cria_Lista_Series(JsonConvert.SerializeObject(lseries1, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass);
+            service.Close();
             // The service replies with JSON, and the returned list replaces the copy that was
             // sent.
             lseries1 = JsonConvert.DeserializeObject<ListSeries>(jsonserie);
@@ -100,6 +101,7 @@ namespace AtcudSeries
             peltatia.PeltaTiaoapClient service = new peltatia.PeltaTiaoapClient();
           
             string add_serie = service.Cria_Serie(JsonConvert.SerializeObject(add_series, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass);
+            service.Close();
             add_series = JsonConvert.DeserializeObject <Serie_Create>(add_serie);
 
             return add_series;
@@ -114,7 +116,9 @@ namespace AtcudSeries
             if (serie == null)
                 return null;
             peltatia.PeltaTiaoapClient service = new peltatia.PeltaTiaoapClient();
-            return JsonConvert.DeserializeObject<Serie_Create>(service.Finaliza_Serie(JsonConvert.SerializeObject(serie, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass));
+            string reply = service.Finaliza_Serie(JsonConvert.SerializeObject(serie, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass);
+            service.Close();
+            return JsonConvert.DeserializeObject<Serie_Create>(reply);
         }
         
 

@@ -35,7 +35,9 @@ namespace AtcudSeries
                 }
                 servicemxt.ServiceCYTATECSoapClient _client = new servicemxt.ServiceCYTATECSoapClient();
 
-                return _client.Get_BackupDaltabex(id_loja_, datai_, dataf_);
+                DataSet backups = _client.Get_BackupDaltabex(id_loja_, datai_, dataf_);
+                _client.Close();
+                return backups;
             }
             catch (Exception)
             {
