@@ -16,9 +16,8 @@ namespace AtcudSeries
 
            using (StreamWriter sw = File.AppendText(paths +String.Format("{0:dd-MM-yyyy}", DateTime.Now)+ ".txt"))
            {
-               string logLine = data;
                // The line break goes before the entry, so the file starts with an empty line.
-               sw.Write("\r\n" + logLine);
+               sw.Write("\r\n" + data);
 
            }
        }
