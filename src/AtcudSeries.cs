@@ -45,10 +45,9 @@ namespace AtcudSeries
             {
                 peltatia.PeltaTiaoapClient service = new peltatia.PeltaTiaoapClient();
 
-                peltatia.Filtro_Serie filtro_ = new peltatia.Filtro_Serie();
                 // A JSON round trip copies the local filter into the service's own type by
                 // matching property names, so renaming a property here silently drops that value.
-                filtro_ = JsonConvert.DeserializeObject<peltatia.Filtro_Serie>(JsonConvert.SerializeObject(filtro, Formatting.Indented));
+                peltatia.Filtro_Serie filtro_ = JsonConvert.DeserializeObject<peltatia.Filtro_Serie>(JsonConvert.SerializeObject(filtro, Formatting.Indented));
                 var cytatecSeries = service.ConsultarSeries(filtro_,user,pass);
                 // Converts the service reply into the local ResultSeries the same way; fields that
                 // do not match by name stay at their defaults.
