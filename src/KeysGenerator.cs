@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Diagnostics;
 using AtcudSeries;
 using AtcudSeries.ChavesWebService;
@@ -31,13 +30,11 @@ namespace AtcudSeries
             if (path.Length == 0)
                 return servidor;
 
-            var servidor__ = from s in Path_server
-                             select s;
             foreach (Process server in Process.GetProcesses())
 			{
 			    // Only the file name is compared, so a different program with the same name also
 			    // matches.
-			    if (server.ProcessName.ToLower()+".exe" == Path_server[servidor__.Count() - 1].ToString().ToLower()) 
+			    if (server.ProcessName.ToLower()+".exe" == Path_server[Path_server.Length - 1].ToLower()) 
                 {
                     servidor = true;
                     break;
@@ -56,14 +53,11 @@ namespace AtcudSeries
                 return;
             string[] Path_server = Path_ServerConnect.Split('\\');
 
-
-            var server = from s in Path_server
-                         select s;
-            foreach (Process server_ in Process.GetProcesses())
+            foreach (Process server in Process.GetProcesses())
             {
-                if (server_.ProcessName.ToLower()+".exe" == Path_server[server.Count() - 1].ToString().ToLower())
+                if (server.ProcessName.ToLower()+".exe" == Path_server[Path_server.Length - 1].ToLower())
                 {
-                    server_.Kill();
+                    server.Kill();
                     break;
                 }
 
