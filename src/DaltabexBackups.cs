@@ -80,7 +80,7 @@ namespace AtcudSeries
         }
         #endregion
 
-        #region propiers
+        #region Properties
 
         public string Data { get; set; }
 

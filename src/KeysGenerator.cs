@@ -13,7 +13,7 @@ namespace AtcudSeries
     {
         public KeysGenerator(){}
         
-        #region Porpertis
+        #region Properties
         public string Path_ServerConnect { get; set; }
         #endregion
 
