@@ -71,23 +71,23 @@ namespace AtcudSeries
                 return null;
             peltatia.PeltaTiaoapClient service = new peltatia.PeltaTiaoapClient();
             //criar a lista para do webservice.
-            ListSeries lseries1 = new ListSeries();
+            ListSeries lseries = new ListSeries();
             // Copies only Create_Series into a new list, so the list the caller passed in is not
             // changed.
             foreach (Serie_Create j in add_series.Create_Series)
             {
-                    lseries1.Create_Series.Add(j);
+                    lseries.Create_Series.Add(j);
                     
             }
 
 
-            string jsonserie = service.Cria_Lista_Series(JsonConvert.SerializeObject(lseries1, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass);
+            string jsonserie = service.Cria_Lista_Series(JsonConvert.SerializeObject(lseries, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass);
             service.Close();
             // The service replies with JSON, and the returned list replaces the copy that was
             // sent.
-            lseries1 = JsonConvert.DeserializeObject<ListSeries>(jsonserie);
+            lseries = JsonConvert.DeserializeObject<ListSeries>(jsonserie);
 
-            return lseries1;
+            return lseries;
         }
 
         /// <summary>
@@ -99,9 +99,9 @@ namespace AtcudSeries
                 return null;
             peltatia.PeltaTiaoapClient service = new peltatia.PeltaTiaoapClient();
           
-            string add_serie = service.Cria_Serie(JsonConvert.SerializeObject(add_series, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass);
+            string reply = service.Cria_Serie(JsonConvert.SerializeObject(add_series, Formatting.Indented), JsonConvert.SerializeObject(client, Formatting.Indented), user, pass);
             service.Close();
-            add_series = JsonConvert.DeserializeObject <Serie_Create>(add_serie);
+            add_series = JsonConvert.DeserializeObject <Serie_Create>(reply);
 
             return add_series;
         }
